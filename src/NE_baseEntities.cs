@@ -4,7 +4,7 @@ namespace AT_MBUS_NE_Konfigurator
     /// Entity Framework ObjectContext for the local SQL Server Compact database; "NE_baseEntities"
     /// is the default container name in each constructor.
     /// </summary>
-    public class NE_baseEntities : System.Data.Objects.ObjectContext
+    public class NE_baseEntities : System.Data.Entity.Core.Objects.ObjectContext
     {
         /// <summary>
         /// Reads the connection string named NE_baseEntities from the application configuration
@@ -24,7 +24,7 @@ namespace AT_MBUS_NE_Konfigurator
             this.ContextOptions.LazyLoadingEnabled = true;
         }
 
-        public NE_baseEntities(System.Data.EntityClient.EntityConnection connection) : 
+        public NE_baseEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "NE_baseEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
