@@ -1,0 +1,25 @@
+using System;
+
+namespace AT_MBUS_NE_Konfigurator
+{
+    /// <summary>
+    /// The start: sets the language named by the first argument, as the program configuration form
+    /// does, and prints a few texts beside the settings they name.
+    /// </summary>
+    static class Program
+    {
+        static void Main(string[] args)
+        {
+            Globalne.jezyk = args.Length > 0 ? args[0] : Globalne.jezyk;
+            if (Globalne.jezyk == "Polski")
+                jezyk.ustaw_jezyk_polski();
+            else
+                jezyk.ustaw_jezyk_angielski();
+
+            Console.WriteLine(jezyk.program_conf_txt);
+            Console.WriteLine(jezyk.label_liczba_prob_txt + ": " + Globalne.limit_prob);
+            Console.WriteLine(jezyk.label_odstep_txt + ": " + Globalne.odstep_miedzy_probami);
+            Console.WriteLine(jezyk.odstep_miedzy_zapisami_txt + " " + Globalne.odstep_miedzy_zapisami);
+        }
+    }
+}
