@@ -4,7 +4,7 @@ namespace AT_MBUS_NE_Konfigurator
 {
     /// <summary>
     /// The start: sets the language named by the first argument, as the program configuration form
-    /// does, and prints a few texts beside the settings they name.
+    /// does, prints a few texts beside the settings they name, then opens the local database.
     /// </summary>
     static class Program
     {
@@ -20,6 +20,12 @@ namespace AT_MBUS_NE_Konfigurator
             Console.WriteLine(jezyk.label_liczba_prob_txt + ": " + Globalne.limit_prob);
             Console.WriteLine(jezyk.label_odstep_txt + ": " + Globalne.odstep_miedzy_probami);
             Console.WriteLine(jezyk.odstep_miedzy_zapisami_txt + " " + Globalne.odstep_miedzy_zapisami);
+
+            using (NE_baseEntities baza = args.Length > 1 ? new NE_baseEntities(args[1]) : new NE_baseEntities())
+            {
+                baza.Connection.Open();
+                Console.WriteLine(jezyk.obsluga_bazy_sql_txt + ": " + baza.DefaultContainerName + " " + baza.Connection.State);
+            }
         }
     }
 }
